@@ -57,7 +57,7 @@ namespace UnityForAndroid
             num = num / 10;
             System.Random rd = new System.Random();
             int rdNum = rd.Next(0, 10);
-            if (rdNum <= num)
+            if (rdNum < num)
             {
                 return U3dToSdk(cmd, data);
             }
