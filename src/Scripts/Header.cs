@@ -25,8 +25,7 @@ namespace UnityForAndroid
 
         public static string EncodeJson(int cmd, Object obj)
         {
-            Header cc = new Header(cmd, obj);
-            return Json.jsonEncode(cc);
+            return Json.jsonEncode(new Header(cmd, obj));
         }
 
         public static Header DecodeJson(string jsonStr)
